@@ -6,8 +6,8 @@ using System.Runtime.InteropServices;
 using System.IO;
 using ICSharpCode.SharpZipLib.Zip;
 using ZalveRen.Win32;
-using ZalveRen.Win32.Struct;
-using ZalveRen.Drawing.TGA;
+using static ZalveRen.Win32.Struct;
+using static ZalveRen.Drawing.TGA;
 
 namespace ZalveRen.FontLib
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Text;
 using System.Windows.Forms;
 
 namespace ZalveRen.Win32
@@ -9,31 +10,25 @@ namespace ZalveRen.Win32
         private const int MAX_PATH = 260;
 
         [DllImport("shlwapi.dll", CharSet=CharSet.Auto)]
-        private static extern bool PathCompactPath(IntPtr hDC, [MarshalAs(UnmanagedType.LPTStr)] string pszPath, int dx);
+        private static extern bool PathCompactPath(IntPtr hDC, [MarshalAs(UnmanagedType.LPTStr)] StringBuilder pszPath, int dx);
     
         /// <summary>
         /// Shortens a path with ellipses so it fits width pixels in the control's font. Returns an
-        /// empty string when the call fails or no terminator is found.
+        /// empty string when the call fails.
         /// </summary>
         public static string CompactPath(Control dest, string path, int width)
         {
             bool hasMatched = false;
-            // A separate copy is made because the native call writes the shortened text into the
-            // buffer it is given.
-            string str = new string(path.ToCharArray());
+            // The native call writes the shortened text into the buffer it is given, which only
+            // a StringBuilder brings back; the text ends at the null it writes.
+            StringBuilder buffer = new StringBuilder(path, MAX_PATH);
+            string str = path;
             System.Drawing.Graphics g = dest.CreateGraphics();
             IntPtr dc = g.GetHdc();
-            if (PathCompactPath(dc, str, width))
+            if (PathCompactPath(dc, buffer, width))
             {
-                // The native call ends the shortened text with a null; anything after it is stale
-                // buffer content.
-                int index = str.IndexOf('\0');
-
-                if (index > -1)
-                {
-                    hasMatched = true;
-                    str = str.Substring(0, index);
-                }
+                hasMatched = true;
+                str = buffer.ToString();
             }
 
             // The HDC must be released before the Graphics is disposed.

@@ -1,5 +1,5 @@
 using ZalveRen.Drawing;
-using ZalveRen.Drawing.TGA;
+using static ZalveRen.Drawing.TGA;
 using System;
 using System.IO;
 using System.Text;
@@ -357,7 +357,7 @@ namespace Selveza.MovieMaker
             FileStream fs = null;
             byte[] s_ta = null;
 
-            header.ImageType = IMAGETYPE.RGB;
+            header.ImageType = IMAGETYPE.IMAGETYPE_COLOR;
             header.BitsPerPixel = 32;
             // Descriptor 8 declares 8 alpha bits per pixel, which matches 32-bit data. It is reset
             // to 0 below for 24-bit.

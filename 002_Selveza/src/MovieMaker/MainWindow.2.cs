@@ -9,11 +9,7 @@ using Microsoft.Win32;
 using System.IO;
 using ZalveRen;
 using ZalveRen.FontLib;
-using Selveza.FileBuilders;
-using Selveza.AudioLib;
 using Selveza.Components;
-using Selveza.FontBuilders;
-using Selveza.LogBuilders;
 
 namespace Selveza.MovieMaker
 {
@@ -839,7 +835,7 @@ namespace Selveza.MovieMaker
                 int selectedIndex = -1;
                 //Save conchars file//
                 FontToChars fonttochar = new FontToChars(_selectedConFontFamily);
-                fonttochar.SaveToTga(consolecharFullfile, cboConFontQuality.SelectedIndex, ref selectedIndex);
+                fonttochar.SaveToTga(consolecharFullfile, cboConFontQuality.SelectedIndex, out selectedIndex);
                 fonttochar.Dispose();
 
                 //generate font files//

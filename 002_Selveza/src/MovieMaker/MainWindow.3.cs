@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Diagnostics;
 
 using ZalveRen;
-using ZalveRen.Components;
 using ZalveRen.FontLib;
 
 using Selveza.Components;
@@ -194,7 +193,7 @@ namespace Selveza.MovieMaker
                 ret &= File.Exists(_etExePath);
             }
 
-            if ((settings & eSettings.EtPath) > 0)
+            if ((settings & eSettings.EtMain) > 0)
             {
                 ret &= Directory.Exists(_etMainPath);
             }

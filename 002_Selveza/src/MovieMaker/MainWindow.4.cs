@@ -7,13 +7,9 @@ using System.Windows.Forms;
 using System.IO;
 using System.Drawing.Imaging;
 
-using Selveza.Ams;
-using Selveza.GtkLib;
 using ZalveRen.Win32;
 using ZalveRen.Drawing;
 using Selveza.Components;
-using Utils;
-using Selveza.Components.Screens;
 
 namespace Selveza.MovieMaker
 {

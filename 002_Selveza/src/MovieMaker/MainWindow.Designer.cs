@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using ShaolinProd;
 using System.IO;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using PackageSystem;
 using ICSharpCode.SharpZipLib.Zip;
 
 namespace Selveza.MovieMaker
