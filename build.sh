@@ -11,4 +11,4 @@ xbuild /nologo /v:minimal MovieMaker.sln
 # MainWindow keeps settings/, tmpData/ and uv-lib/ beside the running exe: run a copy of the runner
 cp /usr/lib/nunit/nunit-console.exe /usr/lib/nunit/nunit-console.exe.config build/nunit/
 MONO_IOMAP=all windir="$root/build/windows" PATH="$root/stubs/bin:$PATH" \
-  xvfb-run -a mono "$root/build/nunit/nunit-console.exe" -nologo "$root/build/MovieMaker.Tests.dll"
+  timeout 1200 xvfb-run -a mono "$root/build/nunit/nunit-console.exe" -nologo "$root/build/MovieMaker.Tests.dll"

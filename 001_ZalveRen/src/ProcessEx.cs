@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 
 namespace ZalveRen
 {
@@ -12,7 +13,7 @@ namespace ZalveRen
 		public static void Execute(string fileName, string workingDirectory, string arguments, bool waitForExit, ProcessWindowStyle windowStyle)
 		{
 			ProcessStartInfo startInfo = new ProcessStartInfo(fileName, arguments);
-			startInfo.WorkingDirectory = workingDirectory;
+			startInfo.WorkingDirectory = Path.GetFullPath(workingDirectory);
 			startInfo.WindowStyle = windowStyle;
 			startInfo.UseShellExecute = false;
 

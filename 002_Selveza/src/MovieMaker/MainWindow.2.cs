@@ -853,7 +853,7 @@ namespace Selveza.MovieMaker
                 ProcessEx.Execute(this._q3FontPath, _tempDirConsole + "\\", "-createex -size "+fontSize+" courbd.ttf", true, ProcessWindowStyle.Minimized);
 
                 //check file conf//
-                string confFontsDir = _tempDirConsole + "\\Fonts";
+                string confFontsDir = _tempDirConFont;
                 string[] ConfFiles = Directory.GetFiles(confFontsDir, "courbd*.*", SearchOption.TopDirectoryOnly);
                 string fconname = null;
 
