@@ -4,7 +4,7 @@
 set -e
 cd "$(dirname "$0")"
 root=$PWD
-mkdir -p build/windows/Fonts build/nunit
+mkdir -p build/windows/Fonts build/nunit build/game/etmain/demos
 gcc -shared -fPIC -O2 -o build/libwin32stub.so stubs/win32/win32stub.c -l:libgdiplus.so.0
 find /usr/share/fonts/truetype -name '*.ttf' -exec ln -sf {} build/windows/Fonts/ \;
 xbuild /nologo /v:minimal MovieMaker.sln
