@@ -89,6 +89,10 @@ namespace ZalveRen.FontLib
             _families.Clear();
             foreach (FontFamily family in new InstalledFontCollection().Families)
             {
+                if (_families.Exists(known => known.Name.Equals(family.Name)))
+                {
+                    continue;
+                }
                 List<FontInfo> fonts = files.FindAll(info => family.Name.ToLower().Equals(info.FamilyName.ToLower()));
                 if (fonts.Count == 0)
                 {

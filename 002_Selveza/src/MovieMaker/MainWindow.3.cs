@@ -353,7 +353,9 @@ namespace Selveza.MovieMaker
 
         private void fOpenExplorer(string path, ProcessWindowStyle style)
         {
-            ProcessStartInfo startInfo = new ProcessStartInfo("explorer.exe", path);
+            // The full path has the system's own separators; Mono reads a backslash in the
+            // arguments as an escape.
+            ProcessStartInfo startInfo = new ProcessStartInfo("explorer.exe", Path.GetFullPath(path));
             startInfo.UseShellExecute = false;
             startInfo.CreateNoWindow = true;
             startInfo.WindowStyle = style;
