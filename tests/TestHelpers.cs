@@ -86,14 +86,8 @@ namespace Selveza.MovieMaker.Tests
         public static void Select(ListControl list, string item)
         {
             int index = list is ListBox ? ((ListBox)list).Items.IndexOf(item) : ((ComboBox)list).Items.IndexOf(item);
-            Assert(index >= 0, item + " is not listed");
+            NUnit.Framework.Assert.GreaterOrEqual(index, 0, item + " is not listed");
             list.SelectedIndex = index;
-        }
-
-        private static void Assert(bool condition, string message)
-        {
-            if (!condition)
-                throw new InvalidOperationException(message);
         }
 
         /// <summary>
