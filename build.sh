@@ -12,7 +12,7 @@ xbuild /nologo /v:minimal MovieMaker.sln
 cp /usr/lib/nunit/nunit-console.exe /usr/lib/nunit/nunit-console.exe.config build/nunit/
 set +e
 MONO_IOMAP=all windir="$root/build/windows" PATH="$root/stubs/bin:$PATH" \
-  timeout 1200 xvfb-run -a mono "$root/build/nunit/nunit-console.exe" -nologo "$root/build/MovieMaker.Tests.dll" \
+  timeout 1200 xvfb-run -a mono "$root/build/nunit/nunit-console.exe" -nologo -xml="$root/build/TestResult.xml" "$root/build/MovieMaker.Tests.dll" \
   | tee build/tests.log
 status=${PIPESTATUS[0]}
 awk '/^Tests run:/ { gsub(",", ""); print "tests: " $3 - $5 - $7 " passed, " $5 + $7 " failed" }' build/tests.log
