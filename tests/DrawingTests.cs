@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Allavio.Drawing;
 using NUnit.Framework;
 using ZalveRen.Drawing;
+using ZalveRen.Win32;
 
 namespace Selveza.MovieMaker.Tests
 {
@@ -44,6 +45,33 @@ namespace Selveza.MovieMaker.Tests
             Assert.AreEqual("shot0002.tga", browser.LastFilename);
             Assert.AreEqual(new Size(8, 8), box.Image.Size);
             Assert.IsFalse(browser.DrawTga(3));
+        }
+
+        [Test]
+        public void TgaBrowserDrawsAFrameOfAnyWidthThatAnotherProgramHolds()
+        {
+            string folder = Program.NewFolder("frames");
+            string frame = Path.Combine(folder, "shot0001.tga");
+            byte[] red = new byte[10 * 10 * 3];
+            for (int i = 2; i < red.Length; i += 3)
+                red[i] = 200;
+            Program.WriteTga(frame, 10, 10, red);
+
+            PictureBox box = new PictureBox();
+            box.Size = new Size(10, 10);
+            TgaBrowser browser = new TgaBrowser(box);
+            browser.SetPath(Path.Combine(folder, "shot"));
+            using (new FileStream(frame, FileMode.Open, FileAccess.Read, FileShare.Read))
+                Assert.IsTrue(browser.DrawTga(1));
+            Color middle = ((Bitmap)box.Image).GetPixel(5, 5);
+            Assert.AreEqual(200, middle.R, 2);
+            Assert.AreEqual(0, middle.G, 2);
+        }
+
+        [Test]
+        public void CompactPathGivesBackAPathThatFits()
+        {
+            Assert.AreEqual(@"C:\ET\shot", PathEx.CompactPath(new Label(), @"C:\ET\shot", 400));
         }
     }
 }

@@ -1,6 +1,9 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
+using System.Text;
 using System.Windows.Forms;
 using NUnit.Framework;
 using Selveza.Components;
@@ -91,6 +94,20 @@ namespace Selveza.MovieMaker.Tests
             string notAFont = Path.Combine(Program.NewFolder("font"), "x.ttf");
             File.WriteAllText(notAFont, "not a font file at all");
             Assert.IsFalse(FontUtils.GetFontInfo(notAFont, ref info));
+
+            // A font holding only a name table, whose family name is 16-bit text past ASCII.
+            byte[] family = Encoding.BigEndianUnicode.GetBytes("Caf\u00e9 \u0416");
+            List<byte> font = new List<byte>();
+            Action<int> u16 = delegate (int value) { font.Add((byte)(value >> 8)); font.Add((byte)value); };
+            foreach (int value in new int[] { 1, 0, 1, 16, 0, 0 })
+                u16(value);
+            font.AddRange(Encoding.ASCII.GetBytes("name"));
+            foreach (int value in new int[] { 0, 0, 0, 28, 0, 18 + family.Length, 0, 1, 18, 3, 1, 0x409, 1, family.Length, 0 })
+                u16(value);
+            font.AddRange(family);
+            File.WriteAllBytes(notAFont, font.ToArray());
+            Assert.IsTrue(FontUtils.GetFontInfo(notAFont, ref info));
+            Assert.AreEqual("Caf\u00e9 \u0416", info.FamilyName);
         }
 
         [Test]
@@ -112,6 +129,16 @@ namespace Selveza.MovieMaker.Tests
             family.Option.CharHeightAdjust = 5;
             Assert.IsTrue(chars.SaveToTga(tga, (int)FontToChars.Qualities.Standard, out charSize));
             Assert.AreEqual(21, charSize);
+            chars.Dispose();
+        }
+
+        [Test, Timeout(60000)]
+        public void PreviewWithItsGridPaintsWhenLayoutMakesItNarrow()
+        {
+            FontFamilyManager manager = NewManager();
+            FontToChars chars = new FontToChars(manager[IndexOf(manager, "DejaVu Sans")]);
+            chars.Width = 10;
+            chars.DrawToBitmap(new Bitmap(10, 10), new Rectangle(0, 0, 10, 10));
             chars.Dispose();
         }
     }

@@ -17,15 +17,14 @@ namespace ZalveRen.Drawing
             BitmapData bmpData = bmp.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.WriteOnly, bmp.PixelFormat);
             
             // Stride is the padded row length in bytes, so a 24-bit row of 10 pixels (30 bytes)
-            // takes 32 bytes per row here.
-            int bytesLength = bmpData.Stride * bmp.Height;
-            // If the buffer is shorter than stride times height nothing is copied and the bitmap
-            // stays blank; rows are copied as one block, so a stride wider than width times bpp
-            // shifts later rows.
-            if (bytes.Length >= bytesLength)
+            // takes 32 bytes per row here; the rows are copied one by one to their stride.
+            int rowLength = width * bpp;
+            // If the buffer is shorter than the rows nothing is copied and the bitmap stays blank.
+            if (bytes.Length >= rowLength * height)
             {
                 //Copy the bytes to the bitmap object
-                Marshal.Copy(bytes, 0, bmpData.Scan0, bytesLength);
+                for (int y = 0; y < height; y++)
+                    Marshal.Copy(bytes, y * rowLength, bmpData.Scan0 + y * bmpData.Stride, rowLength);
             }
 
             //Unlock the pixels

@@ -9,8 +9,8 @@ namespace ZalveRen.Drawing
     public class TGA
     {
         /// <summary>
-        /// The fixed Targa header is 18 bytes; pixel data is read right after it, as the ID field
-        /// and palette are never skipped.
+        /// The fixed Targa header is 18 bytes; pixel data is read after it and the ID field, as the
+        /// palette is never skipped.
         /// </summary>
         const int HEADER_SIZE = 18;
 
@@ -114,7 +114,7 @@ namespace ZalveRen.Drawing
             // throwing.
             try
             {
-                readStream = new FileStream(tgaPath, FileMode.Open);
+                readStream = new FileStream(tgaPath, FileMode.Open, FileAccess.Read);
             }
             catch
             {
@@ -134,10 +134,11 @@ namespace ZalveRen.Drawing
                 try
                 {
                     bytes = new byte[bytesLength];
-                    readStream.Seek(HEADER_SIZE, SeekOrigin.Begin);
+                    readStream.Seek(HEADER_SIZE + header.IdentSize, SeekOrigin.Begin);
                     readStream.Read(bytes, 0, bytesLength);
 
-                    bitmap = ImageEx.BitmapFromBytes(header.Width, header.Height, bpp, bytes, true);
+                    // Descriptor bit 0x20 marks rows stored top-down, which need no flip.
+                    bitmap = ImageEx.BitmapFromBytes(header.Width, header.Height, bpp, bytes, (header.Descriptor & 0x20) == 0);
 
                     // newSize is overwritten with the clipped size, so the result keeps the aspect
                     // ratio and never exceeds the source.
@@ -152,6 +153,7 @@ namespace ZalveRen.Drawing
                 }
                 catch (Exception e)
                 {
+                    readStream.Close();
                     throw e;
                 }
             }

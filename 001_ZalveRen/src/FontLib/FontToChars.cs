@@ -139,8 +139,8 @@ namespace ZalveRen.FontLib
 				for (i = 0, len = sizeArray.Length; i < len; i++) {
 					fs = File.OpenRead(String.Format(@"{0}\SpecialChars_{1}.bmp", tmpDir, sizeArray[i]));
 					bmp = (Bitmap)System.Drawing.Image.FromStream(fs);
-					fs.Close();
 					_specialCharsDatas[i] = fGetBitmapBytes(bmp);
+					fs.Close();
 					bmp.Dispose();
 				}
 
@@ -507,9 +507,10 @@ namespace ZalveRen.FontLib
 			}
 			IntPtr hNewFont = this._fontFamily.CreateFont(cellHeight, cellWidth, option.VirtualBold);
 
-			// This early return happens before any GDI objects are created, so there is nothing to
-			// free here. The screen HDC, however, stays acquired.
+			// This early return happens before any GDI objects are created, so only the screen HDC
+			// is released here.
 			if (hNewFont.Equals(IntPtr.Zero)) {
+				graphics.ReleaseHdc(hScreenDc);
 				return false;
 			}
 
@@ -635,8 +636,9 @@ namespace ZalveRen.FontLib
 			}
 
 			GDI.DeleteObject(hBgBrush);
-			GDI.DeleteObject(hBitmap);
+			// The DC goes first: a bitmap still selected into a DC cannot be deleted.
 			GDI.DeleteDC(hMemoryDc);
+			GDI.DeleteObject(hBitmap);
 
 			if (bmp != null) {
 				bmp.Dispose();
@@ -645,10 +647,8 @@ namespace ZalveRen.FontLib
 			graphics.ReleaseHdc(hScreenDc);
 
 			if (!saveToTga && this._showGrid) {
-				// The step comes from this.Size, which is the preview's current size, while the
-				// limit comes from lbs. Both are equal only while the size was set through
-				// Quality.
-				for (int i = 0, len = lbs.Width; i < len; i += this.Size.Width / 16) {
+				// The lines are one cell apart, as the characters were drawn.
+				for (int i = 0, len = lbs.Width; i < len; i += cellSize) {
 					graphics.DrawLine(_gridPen, i, 0, i, lbs.Height);
 					graphics.DrawLine(_gridPen, 0, i, lbs.Height, i);
 				}
@@ -668,6 +668,7 @@ namespace ZalveRen.FontLib
 			tgaHeader.ImageType = IMAGETYPE.IMAGETYPE_COLOR;
 			// The descriptor value 0x08 declares 8 alpha bits per pixel.
 			tgaHeader.Descriptor = 0x08;
+			FileStream fileStream = null;
 			try {
 				byte[] bmpBytes = fGetBitmapBytes(bmp);
 
@@ -678,7 +679,7 @@ namespace ZalveRen.FontLib
 
 				fSetAlpha(ref bmpBytes);
 
-				FileStream fileStream = new FileStream(_savePath, FileMode.Create);
+				fileStream = new FileStream(_savePath, FileMode.Create);
 				BinaryWriter bw = new BinaryWriter(fileStream);
 
 				bw.Write(tgaHeader.ToByteArray());
@@ -690,6 +691,9 @@ namespace ZalveRen.FontLib
 				bRes = true;
 			}
 			catch (Exception e) {
+				if (fileStream != null) {
+					fileStream.Close();
+				}
 				fRaiseError(e);
 			}
 

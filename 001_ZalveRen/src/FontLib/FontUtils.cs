@@ -415,7 +415,6 @@ namespace ZalveRen.FontLib
                     // FromHfont copies what it needs from the handle, which is why the GDI object
                     // can be deleted right after.
                     font = Font.FromHfont(handle);
-                    GDI.DeleteObject(handle);
                     // GDI silently substitutes another face when the name is unknown; this
                     // comparison detects that.
                     result = font.Name.ToLower().Equals(name.ToLower());
@@ -423,6 +422,7 @@ namespace ZalveRen.FontLib
                 catch
                 {
                 }
+                GDI.DeleteObject(handle);
             }
             return result;
         }
@@ -469,8 +469,11 @@ namespace ZalveRen.FontLib
             try
             {
                 fs = new FileStream(fontPath,FileMode.Open,FileAccess.Read);
-                reader = new BinaryReader(fs);
+                // Latin-1 reads one char per byte, so ReadChars takes a name's length in bytes.
+                reader = new BinaryReader(fs, Encoding.GetEncoding(28591));
                 bytes = reader.ReadBytes(Marshal.SizeOf(_offsetTable));
+                // A short file is padded with zeros, which no version 1.0 header has.
+                Array.Resize(ref bytes, Marshal.SizeOf(_offsetTable));
                 isok = true;
             }
             catch{}
@@ -515,6 +518,7 @@ namespace ZalveRen.FontLib
                     // only uOffset and uLength are fixed afterwards.
                     fs.Position = curPos;
                     tableDirBytes = reader.ReadBytes(Marshal.SizeOf(_tableDir));
+                    Array.Resize(ref tableDirBytes, Marshal.SizeOf(_tableDir));
                     curPos = fs.Position;
                 
                     tableDirPtr = Marshal.AllocHGlobal(tableDirBytes.Length);
@@ -568,6 +572,7 @@ namespace ZalveRen.FontLib
         {
             file.Position = tableDir.uOffset;
             byte [] bytes = reader.ReadBytes(Marshal.SizeOf(_nameTableHeader));
+            Array.Resize(ref bytes, Marshal.SizeOf(_nameTableHeader));
             bytes = fFILittle2BigEndian(bytes);
             IntPtr structPtr = Marshal.AllocHGlobal(bytes.Length);
             Marshal.Copy(bytes,0,structPtr,bytes.Length);
@@ -584,6 +589,7 @@ namespace ZalveRen.FontLib
             {
                 file.Position = curPos;
                 nrBytes = reader.ReadBytes(Marshal.SizeOf(_nameRecord));
+                Array.Resize(ref nrBytes, Marshal.SizeOf(_nameRecord));
                 curPos = file.Position;
                 nrBytes = fFILittle2BigEndian(nrBytes);
                 nrPtr = Marshal.AllocHGlobal(nrBytes.Length);
@@ -591,8 +597,7 @@ namespace ZalveRen.FontLib
                 nrRecord = (TT_NAME_RECORD)Marshal.PtrToStructure(nrPtr,typeof(TT_NAME_RECORD));
                 Marshal.FreeHGlobal(nrPtr);
                 // These flags stay set for later records, so once any is set every following
-                // record is read. The else branch stores any ID other than family and subfamily as
-                // FullName.
+                // record is read, but only the three IDs are stored.
                 if(nrRecord.uNameID == eNrNamesID.FontFamilyName)
                     needNames[0] = true;
                 if(nrRecord.uNameID == eNrNamesID.FontSubfamilyName)
@@ -613,7 +618,7 @@ namespace ZalveRen.FontLib
                                 fontInfo.FamilyName = szName;
                             else if(nrRecord.uNameID == eNrNamesID.FontSubfamilyName)
                                 fontInfo.SubfamilyName = szName;
-                            else
+                            else if(nrRecord.uNameID == eNrNamesID.FullFontName)
                                 fontInfo.FullName = szName;
                         }
                     }
@@ -626,8 +631,7 @@ namespace ZalveRen.FontLib
         }
         /// <summary>
         /// Turns raw name bytes into a string. A zero first byte is taken as 16-bit big-endian
-        /// text, and every second byte is kept; the low byte of each pair survives, so characters
-        /// above 0xFF lose their high byte. Otherwise the bytes are taken as single-byte text.
+        /// text, each pair making one character. Otherwise the bytes are taken as single-byte text.
         /// </summary>
         private static string fFIGetString(char [] chars)
         {
@@ -638,7 +642,7 @@ namespace ZalveRen.FontLib
                 int j = 0;
                 for(int i=0 ; i<chars.Length-1 ; i+=2)
                 {
-                    dest[j]=chars[i+1];
+                    dest[j]=(char)(chars[i] << 8 | chars[i+1]);
                     j++;
                 }
                 return new string(dest);

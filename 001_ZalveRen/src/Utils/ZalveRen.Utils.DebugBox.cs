@@ -12,6 +12,7 @@ namespace ZalveRen.Utils
 			DebugForm form = new DebugForm( message, title );
 
 			form.ShowDialog();
+			form.Dispose();
 		}
 
 		internal class DebugForm : Form

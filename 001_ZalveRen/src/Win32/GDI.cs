@@ -47,7 +47,7 @@ namespace ZalveRen.Win32
             TA_BOTTOM = 8,
             TA_CENTER = 6,
             TA_LEFT = 0,
-            TA_MASK = 31, //( TA_BASELINE + TA_CENTER + TA_UPDATECP + TA_RTLREADING)
+            TA_MASK = 287, //( TA_BASELINE + TA_CENTER + TA_UPDATECP + TA_RTLREADING)
             TA_NOUPDATECP = 0,
             TA_RIGHT = 2,
             TA_RTLREADING = 256,
