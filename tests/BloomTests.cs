@@ -55,6 +55,27 @@ namespace Selveza.MovieMaker.Tests
         }
 
         [Test]
+        public void BloomReadsAFrameAnotherProgramHoldsAndKeepsANearWhiteFrameInTheGlow()
+        {
+            string folder = Program.NewFolder("bloom");
+            byte[] nearWhite = new byte[SIZE * SIZE * 3];
+            for (int i = 0; i < nearWhite.Length; i++)
+                nearWhite[i] = (byte)(i % 3 == 0 ? 254 : 255);
+            string frame = Path.Combine(folder, "shot0001.tga");
+            Program.WriteTga(frame, SIZE, SIZE, nearWhite);
+            Bloom bloom = NewBloom(folder, "shot");
+            bloom.OutFolder = Path.Combine(folder, "out");
+            bloom.FirstIndex = 1;
+            bloom.Count = 1;
+
+            using (new FileStream(frame, FileMode.Open, FileAccess.Read, FileShare.Read))
+                bloom.Start();
+            CollectionAssert.IsEmpty(bloom.Errors);
+            byte[] output = File.ReadAllBytes(Path.Combine(folder, "out0001.tga"));
+            Assert.AreEqual(255, output[18 + (SIZE * SIZE / 2 + SIZE / 2) * 3], "blue 254 gets its own glow");
+        }
+
+        [Test]
         public void EtqwAndImageFormatsNumberTheFramesWithFiveAndTenDigits()
         {
             string folder = Program.NewFolder("bloom");

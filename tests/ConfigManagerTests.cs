@@ -10,15 +10,17 @@ namespace Selveza.MovieMaker.Tests
     public class ConfigManagerTests
     {
         [Test]
-        public void ValuesAreSavedAndReadWithoutRegardToCaseAndClamped()
+        public void ValuesAreSavedAndReadWithoutRegardToCaseClampedOrDefaulted()
         {
             ConfigManager config = new ConfigManager(Program.NewFolder("ini") + @"\options.ini");
             Assert.AreEqual(config.NotFoundValue, config.Read("ET-exe"));
+            Assert.AreEqual(7, config.Read("Starts", 7), "missing key");
 
             config.Save("ET-exe", @"C:\Games\ET\ET.exe");
             config.Save("Starts", 15);
             config.Save("starts", 16);
             Assert.AreEqual(@"C:\Games\ET\ET.exe", config.Read("et-EXE"));
+            Assert.AreEqual(7, config.Read("ET-exe", 7), "not a number");
             Assert.AreEqual(10, config.Read("Starts", 0, 1, 10));
             Assert.AreEqual(20, config.Read("Starts", 0, 20, 30));
             Assert.AreEqual(1, Regex.Matches(File.ReadAllText(config.Path), "(?i)starts=").Count, "one Starts key");

@@ -78,7 +78,8 @@ namespace Selveza.Components
             int intValue = defaultValue;
             string val = Read(key);
 
-            int.TryParse(val, out intValue);
+            if (!int.TryParse(val, out intValue))
+                intValue = defaultValue;
 
             return intValue;
         }

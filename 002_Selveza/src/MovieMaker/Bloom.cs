@@ -418,7 +418,7 @@ namespace Selveza.MovieMaker
             FileStream fs = null;
             try
             {
-                fs = new FileStream(filePath, FileMode.Open);
+                fs = new FileStream(filePath, FileMode.Open, FileAccess.Read);
             }
             catch (Exception ex)
             {
@@ -440,8 +440,8 @@ namespace Selveza.MovieMaker
 
             try
             {
-                // Pixel data is read starting right after the 18-byte fixed TGA header.
-                fs.Seek(18, SeekOrigin.Begin);
+                // Pixel data is read starting after the 18-byte fixed TGA header and the ID field.
+                fs.Seek(18 + header.IdentSize, SeekOrigin.Begin);
                 fs.Read(store, 0, store.Length);
             }
             catch (Exception ex)
@@ -648,8 +648,8 @@ namespace Selveza.MovieMaker
                 int niveau_gris = fRound(r * 0.299f + g * 0.587f + b * 0.114f);
                 int niveauCie = sommeCumulee[niveau_gris];
                 // Continuing the example: 128 / 100 gives a gamma of 1.28, so red 80 becomes
-                // 102.4, stored as 102.
-                float gamma = ((float)niveauCie / (float)niveau_gris);
+                // 102.4, stored as 102. A gray level of 0 keeps the pixel as it is.
+                float gamma = niveau_gris == 0 ? 1f : ((float)niveauCie / (float)niveau_gris);
 
                 r = r * gamma;
                 b = b * gamma;

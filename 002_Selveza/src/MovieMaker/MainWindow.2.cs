@@ -173,8 +173,8 @@ namespace Selveza.MovieMaker
                         // directory is set back to _appPath straight after the launch call.
                         Directory.SetCurrentDirectory(this._etExePath.Replace("ET.exe", ""));
                         // fs_game selects the configured mod. The demo name goes both to
-                        // mm_demoName and to +demo.
-                        Process.Start(this._etExePath, "+set fs_game " + this._mainConfig.Read(SG_MOD) + " +set mm_demoName " + pnlHomeDemoList.Text + " +demo " + pnlHomeDemoList.Text);
+                        // mm_demoName and to +demo, quoted as it may hold spaces.
+                        Process.Start(this._etExePath, "+set fs_game " + this._mainConfig.Read(SG_MOD) + " +set mm_demoName \"" + pnlHomeDemoList.Text + "\" +demo \"" + pnlHomeDemoList.Text + "\"");
                         Directory.SetCurrentDirectory(this._appPath);
                     }
                     catch (System.Exception ex)
