@@ -105,8 +105,9 @@ namespace Selveza.MovieMaker.Tests
             foreach (int value in new int[] { 0, 0, 0, 28, 0, 18 + family.Length, 0, 1, 18, 3, 1, 0x409, 1, family.Length, 0 })
                 u16(value);
             font.AddRange(family);
-            File.WriteAllBytes(notAFont, font.ToArray());
-            Assert.IsTrue(FontUtils.GetFontInfo(notAFont, ref info));
+            string nameOnly = Path.Combine(Path.GetDirectoryName(notAFont), "name-only.ttf");
+            File.WriteAllBytes(nameOnly, font.ToArray());
+            Assert.IsTrue(FontUtils.GetFontInfo(nameOnly, ref info));
             Assert.AreEqual("Caf\u00e9 \u0416", info.FamilyName);
         }
 

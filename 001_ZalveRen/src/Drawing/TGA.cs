@@ -9,7 +9,7 @@ namespace ZalveRen.Drawing
     public class TGA
     {
         /// <summary>
-        /// The fixed Targa header is 18 bytes; pixel data is read after it and the ID field, as the
+        /// The fixed Targa header is 18 bytes; pixel data is read after it and the ID field. The
         /// palette is never skipped.
         /// </summary>
         const int HEADER_SIZE = 18;
@@ -126,10 +126,10 @@ namespace ZalveRen.Drawing
             else if (header.BitsPerPixel == 32) bpp = 4;
             
             // E.g. 640x480 at 32 bits gives 1228800 bytes, which the file must hold after the
-            // header.
+            // header and the ID field.
             bytesLength = header.Width * header.Height * bpp; // size in byte (24 or 32 bbp)
 
-            if (bpp > 0 && readStream != null && readStream.Length >= HEADER_SIZE + bytesLength)
+            if (bpp > 0 && readStream != null && readStream.Length >= HEADER_SIZE + header.IdentSize + bytesLength)
             {
                 try
                 {
